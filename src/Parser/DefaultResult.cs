@@ -1,0 +1,6 @@
+namespace Parser
+{
+    public class DefaultResult
+    {
+    }
+}
